@@ -1,0 +1,8 @@
+using MvcCv.Models.Entity;
+
+namespace MvcCv.Repositories
+{
+    public class SehrimRepository : GenericRepository<TblSehrim>
+    {
+    }
+}

@@ -1,0 +1,8 @@
+using MvcCv.Models.Entity;
+
+namespace MvcCv.Repositories
+{
+    public class İletisimRepository : GenericRepository<Tblİletisim>
+    {
+    }
+}
