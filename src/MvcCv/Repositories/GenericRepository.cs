@@ -26,6 +26,7 @@ namespace MvcCv.Repositories
             db.SaveChanges();
         }
 
+        // p came from Find, so db tracks it
         public void TUpdate(T p)
         {
             db.SaveChanges();
