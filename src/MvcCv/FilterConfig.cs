@@ -10,4 +10,12 @@ namespace MVCCV
             filters.Add(new HandleErrorAttribute());
         }
     }
+
+    public class AdminAttribute : AuthorizeAttribute
+    {
+        protected override bool AuthorizeCore(HttpContextBase httpContext)
+        {
+            return httpContext.Session["USERNAME"] != null;
+        }
+    }
 }

@@ -29,7 +29,6 @@ namespace PagedList.Mvc
 {
     public static class HtmlHelperExtensions
     {
-        // A link to each page but the current one
         public static MvcHtmlString PagedListPager<T>(this HtmlHelper html, PagedList<T> list, Func<int, string> generatePageUrl)
         {
             return MvcHtmlString.Create(string.Concat(Enumerable.Range(1, list.PageCount).Select(i =>

@@ -1,5 +1,5 @@
 /* Stand-in for SQLite.Interop, System.Data.SQLite's native part, which NuGet serves for linux-x64 only:
-   the sqlite3_*_interop entry points it calls, handed on to libsqlite3, which also serves the plain ones. */
+   the sqlite3_*_interop entry points it calls, handed on to libsqlite3. */
 #include <sqlite3.h>
 #include <string.h>
 
@@ -8,7 +8,6 @@ static void last_rows_affected(sqlite3_context *c, int n, sqlite3_value **v)
     sqlite3_result_int(c, sqlite3_changes(sqlite3_context_db_handle(c)));
 }
 
-/* charindex(x, y): 1-based position of x in y, 0 when absent */
 static void charindex(sqlite3_context *c, int n, sqlite3_value **v)
 {
     const char *x = (const char *)sqlite3_value_text(v[0]), *y = (const char *)sqlite3_value_text(v[1]), *at;
@@ -41,7 +40,6 @@ int sqlite3_prepare_interop(sqlite3 *db, const char *sql, int n, sqlite3_stmt **
     return rc;
 }
 
-/* The text calls give a pointer and its byte length. */
 #define TEXT(name, call) const char *name(sqlite3_stmt *s, int i, int *len) \
     { const char *t = (const char *)call(s, i); *len = t ? (int)strlen(t) : 0; return t; }
 TEXT(sqlite3_column_name_interop, sqlite3_column_name)

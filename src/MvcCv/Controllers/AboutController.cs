@@ -27,6 +27,7 @@ namespace MVCCV.Controllers
             return View("GetData",aboutget);
         }
 
+        [Admin]
         public ActionResult UPDATE(TBL_ABOUT parameter)
         {
             var getAbout = db.TBL_ABOUT.Find(parameter.ID);

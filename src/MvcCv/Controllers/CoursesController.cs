@@ -32,7 +32,7 @@ namespace MVCCV.Controllers
 
             return View();
         }
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult NewCourse(TBL_COURSES parameter)
         {
             db.TBL_COURSES.Add(parameter);
@@ -40,6 +40,7 @@ namespace MVCCV.Controllers
 
             return RedirectToAction("Index");
         }
+        [Admin]
         public ActionResult Delete(int id)
         {
             var course = db.TBL_COURSES.Find(id);
@@ -54,6 +55,7 @@ namespace MVCCV.Controllers
             return View("GetCourse",data);
         }
 
+        [Admin]
         public ActionResult Update(TBL_COURSES parameter)
         {
             var value=db.TBL_COURSES.Find(parameter.ID);

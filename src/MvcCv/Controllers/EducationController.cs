@@ -28,13 +28,14 @@ namespace MVCCV.Controllers
         {
             return View();
         }
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult NewEducation(TBL_EDUCATION parameter)
         {
             db.TBL_EDUCATION.Add(parameter);
             db.SaveChanges();
             return RedirectToAction("Index");
         }
+        [Admin]
         public ActionResult Delete(int ID)
         {
             var edu = db.TBL_EDUCATION.Find(ID);
@@ -48,6 +49,7 @@ namespace MVCCV.Controllers
             return View("GetEducation",edu);
         }
 
+        [Admin]
         public ActionResult Update(TBL_EDUCATION parameter)
         {
             var gt=db.TBL_EDUCATION.Find(parameter.ID);

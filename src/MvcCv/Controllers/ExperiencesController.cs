@@ -28,13 +28,14 @@ namespace MVCCV.Controllers
         {
             return View();
         }
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult NewExperiece(TBL_EXPERIENCE parameter)
         { 
             db.TBL_EXPERIENCE.Add(parameter);
             db.SaveChanges();
-            return View(parameter);
+            return RedirectToAction("Index");
         }
+        [Admin]
         public ActionResult DeleteExperience(int id)
         {
             var ex = db.TBL_EXPERIENCE.Find(id);
@@ -48,6 +49,7 @@ namespace MVCCV.Controllers
             var e=db.TBL_EXPERIENCE.Find(ID);
             return View("GetExperience", e);
         }
+        [Admin]
         public ActionResult Update(TBL_EXPERIENCE parameter)
         {
             var ups=db.TBL_EXPERIENCE.Find(parameter.ID);

@@ -28,13 +28,14 @@ namespace MVCCV.Controllers
         {
             return View();
         }
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult NewInterest(TBL_INTERESTS parameter)
         {
             db.TBL_INTERESTS.Add(parameter);
             db.SaveChanges();    
             return RedirectToAction("Index");
         }
+        [Admin]
         public ActionResult Delete(int id)
         {
             var getItembyId = db.TBL_INTERESTS.Find(id);
@@ -47,6 +48,7 @@ namespace MVCCV.Controllers
             var done=db.TBL_INTERESTS.Find(ID);
             return View("GetInterest",done);
         }
+        [Admin]
         public ActionResult Update(TBL_INTERESTS parameter)
         {
             var int1=db.TBL_INTERESTS.Find(parameter.ID);

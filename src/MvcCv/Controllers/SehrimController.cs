@@ -1,5 +1,6 @@
 using MvcCv.Models.Entity;
 using MvcCv.Repositories;
+using MVCCV;
 using System.Collections.Generic;
 using System.Web.Mvc;
 
@@ -20,7 +21,7 @@ namespace MvcCv.Controllers
             ViewBag.d = id;
             return View(tblYer);
         }
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult SehrimGetir(TblSehrim t)
         {
             var bulunan = repo.Find(x => x.ID == t.ID);
@@ -34,12 +35,13 @@ namespace MvcCv.Controllers
         {
             return View();
         }
-        [HttpPost] // Yeni Bir Yer Eklemek
+        [HttpPost, Admin] // Yeni Bir Yer Eklemek
         public ActionResult YeniYer(TblSehrim p)
         {
             repo.TAdd(p);
             return RedirectToAction("Index");
         }
+        [Admin]
         public ActionResult YerSil(int id)
         {
             var sil = repo.Find(x => x.ID == id);

@@ -24,7 +24,7 @@ namespace MVCCV.Controllers
             return View(values);
         }
 
-        [HttpPost]
+        [HttpPost, Admin]
         public ActionResult NewSkill(TBL_SKILLS parameter)
         {
             db.TBL_SKILLS.Add(parameter);
@@ -36,6 +36,7 @@ namespace MVCCV.Controllers
         {
             return View();
         }
+        [Admin]
         public ActionResult Delete(int id)
         {
             var dlt = db.TBL_SKILLS.Find(id);
@@ -49,6 +50,7 @@ namespace MVCCV.Controllers
             return View("GetSkill",getSkill);
         }
 
+        [Admin]
         public ActionResult Update(TBL_SKILLS parameter)
         {
             var update=db.TBL_SKILLS.Find(parameter.ID);

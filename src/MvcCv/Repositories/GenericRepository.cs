@@ -26,7 +26,6 @@ namespace MvcCv.Repositories
             db.SaveChanges();
         }
 
-        // p came from Find, so db tracks it
         public void TUpdate(T p)
         {
             db.SaveChanges();
