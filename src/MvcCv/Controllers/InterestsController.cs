@@ -45,14 +45,14 @@ namespace MVCCV.Controllers
         }
         public ActionResult GetInterest(int ID)
         {
-            var done=db.TBL_INTERESTS.Find(ID);
-            return View("GetInterest",done);
+            var interest=db.TBL_INTERESTS.Find(ID);
+            return View("GetInterest",interest);
         }
         [Admin]
         public ActionResult Update(TBL_INTERESTS parameter)
         {
-            var int1=db.TBL_INTERESTS.Find(parameter.ID);
-            int1.INTEREST = parameter.INTEREST;
+            var interest=db.TBL_INTERESTS.Find(parameter.ID);
+            interest.INTEREST = parameter.INTEREST;
             db.SaveChanges();
             return RedirectToAction("Index");
             
